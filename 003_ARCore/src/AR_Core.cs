@@ -1,0 +1,769 @@
+namespace AR_Core
+{
+    using System;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+
+    /// <summary>
+    /// Dual interface (TypeLibType 4160 is FDispatchable | FDual), so calls may go through the
+    /// vtable or through IDispatch. The order of members below fixes the vtable slots, and each
+    /// DispId must match the server's type library. Reordering or renumbering breaks callers
+    /// without any compile error.
+    /// </summary>
+    [ComImport()]
+    [Guid("1F95A556-071A-4A89-A844-0798C63F2353")]
+    [TypeLibType(4160)]
+    public interface IARGroupList
+    {
+        /// <summary>
+        /// DispId 201 is the same value as 0xc9 used for Count in the other list interfaces, just
+        /// written in decimal.
+        /// </summary>
+        [DispId(201)]
+        int Count
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(201)]
+            get;
+        }
+        
+        /// <summary>
+        /// IndexerName makes the C# indexer appear as the property "ItemByIndex", which is the name
+        /// the COM side exposes under DispId 0xca.
+        /// </summary>
+        [IndexerName("ItemByIndex")]
+        [DispId(0xca)]
+        IARGroup this[[In] int Index]
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            [DispId(0xca)]
+            get;
+        }
+        
+        /// <summary>
+        /// Marked SpecialName so this parameterized COM property getter can be declared as a plain
+        /// method, since C# cannot declare a named indexer with arguments. It keeps its own vtable
+        /// slot between the indexer and AddItem.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        [DispId(0xcb)]
+        [SpecialName]
+        IARGroup get_ItemByID([In] int ID);
+        /// <summary>
+        /// The bool return is marshalled as a VARIANT_BOOL, the default for COM interface methods.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0xcc)]
+        bool AddItem([In][MarshalAs(UnmanagedType.Interface)] IARGroup Group);
+        /// <summary>
+        /// The name RemoteItem is kept as the server's type library spells it, because dispatch
+        /// calls bind by name.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0xcd)]
+        bool RemoteItem([In][MarshalAs(UnmanagedType.Interface)] IARGroup Group);
+        [DispId(0xce)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        bool RemoteItemByIndex([In] int Index);
+        [DispId(0xcf)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        bool RemoteItemByID([In] int ID);
+        [DispId(0xd0)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        IARGroup NewItem([In][MarshalAs(UnmanagedType.BStr)] string Name, [In][MarshalAs(UnmanagedType.BStr)] string Title, [In][MarshalAs(UnmanagedType.BStr)] string Description, 
+            [In][MarshalAs(UnmanagedType.BStr)] string Author, [In][MarshalAs(UnmanagedType.BStr)] string Copyright, [In][MarshalAs(UnmanagedType.BStr)] string HomePage, 
+            [In] int MajorVersion, [In] int MinorVersion, [In] int RevisionVersion, [In] int BuildVersion);
+    }
+
+    /// <summary>
+    /// COM interop does not lay out inherited interface members in a derived ComImport vtable.
+    /// Every IARObject member is therefore declared again with "new", in the same order, ahead of
+    /// this interface's own members.
+    /// </summary>
+    [Guid("18318E7E-91D0-48D5-A0FD-DE75C121A72E")]
+    [ComImport()]
+    [TypeLibType(4160)]
+    public interface IARModule : IARObject
+    {
+        
+        // Base
+        
+        [DispId(201)]
+        new int ID
+        {
+            [DispId(201)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+        
+        [DispId(0xca)]
+        new string Name
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            [DispId(0xca)]
+            get;
+        }
+        
+        [DispId(0xcb)]
+        new string Title
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            [DispId(0xcb)]
+            get;
+        }
+        
+        [DispId(0xcc)]
+        new string Description
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            [DispId(0xcc)]
+            get;
+        }
+        
+        [DispId(0xcd)]
+        new string Author
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(0xcd)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+        
+        [DispId(0xce)]
+        new string Copyright
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            [DispId(0xce)]
+            get;
+        }
+        
+        [DispId(0xcf)]
+        new string HomePage
+        {
+            [return: MarshalAs(UnmanagedType.BStr)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(0xcf)]
+            get;
+        }
+        
+        [DispId(0xd0)]
+        new int MajorVersion
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(0xd0)]
+            get;
+        }
+        
+        [DispId(0xd1)]
+        new int MinorVersion
+        {
+            [DispId(0xd1)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+        
+        /// <summary>
+        /// 210 is 0xd2, which continues the sequence 0xd0, 0xd1, 0xd3.
+        /// </summary>
+        [DispId(210)]
+        new int RevisionVersion
+        {
+            [DispId(210)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+        
+        [DispId(0xd3)]
+        new int BuildVersion
+        {
+            [DispId(0xd3)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+        
+        /// <summary>
+        /// A DateTime return is marshalled from a COM DATE value.
+        /// </summary>
+        [DispId(0xd4)]
+        new DateTime DateCreate
+        {
+            [DispId(0xd4)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+        
+        [DispId(0xd5)]
+        new DateTime DateModify
+        {
+            [DispId(0xd5)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+        
+        /// <summary>
+        /// The module's own members start at DispId 0x12d, which leaves room below for the
+        /// inherited IARObject range 0xc9 to 0xd5.
+        /// </summary>
+        [DispId(0x12d)]
+        bool Active
+        {
+            [DispId(0x12d)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            // [param: In] marks the new value as passed only toward the server.
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(0x12d)]
+            [param: In]
+            set;
+        }
+
+        [DispId(0x12e)]
+        bool Visible
+        {
+            [DispId(0x12e)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            [DispId(0x12e)]
+            set;
+        }
+        
+        /// <summary>
+        /// This is read-only here. The type is supplied when a module is registered through
+        /// ICore_Work.RegisterModule.
+        /// </summary>
+        [DispId(0x12f)]
+        int ModuleType
+        {
+            [DispId(0x12f)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+    }
+
+    /// <summary>
+    /// This interface has the same slot layout as IARGroupList but holds IARModule items and has no
+    /// NewItem.
+    /// </summary>
+    [Guid("D8402328-74C2-47E0-8618-7B71580FD6E0")]
+    [TypeLibType(4160)]
+    [ComImport()]
+    public interface IARModuleList
+    {
+        [DispId(0xc9)]
+        int Count
+        {
+            [DispId(0xc9)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+
+        [IndexerName("ItemByIndex")]
+        [DispId(0xca)]
+        IARModule this[[In] int Index]
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(0xca)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+        
+        /// <summary>
+        /// SpecialName lets a parameterized COM getter be declared as an ordinary method, as in
+        /// IARGroupList.
+        /// </summary>
+        [return: MarshalAs(UnmanagedType.Interface)]
+        [DispId(0xcb)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [SpecialName]
+        IARModule get_ItemByID([In] int ID);
+        [DispId(0xcc)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        bool AddItem([MarshalAs(UnmanagedType.Interface)][In] IARModule Module);
+        [DispId(0xcd)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        bool RemoteItem([MarshalAs(UnmanagedType.Interface)][In] IARModule Module);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0xce)]
+        bool RemoteItemByIndex([In] int Index);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0xcf)]
+        bool RemoteItemByID([In] int ID);
+    }
+
+    /// <summary>
+    /// This is the root descriptive interface. Derived interfaces copy its member order exactly, so
+    /// a change here must be repeated in IARModule and IARSource.
+    /// </summary>
+    [Guid("EBFABFCB-7CD5-4553-B84C-EA4CAF18A34E")]
+    [TypeLibType(4160)]
+    [ComImport()]
+    public interface IARObject
+    {
+
+        [DispId(0xc9)]
+        int ID
+        {
+            [DispId(0xc9)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+        
+        [DispId(0xca)]
+        string Name
+        {
+            [return: MarshalAs(UnmanagedType.BStr)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(0xca)]
+            get;
+        }
+        
+        [DispId(0xcb)]
+        string Title
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(0xcb)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+
+        [DispId(0xcc)]
+        string Description
+        {
+            [DispId(0xcc)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+        
+        [DispId(0xcd)]
+        string Author
+        {
+            [DispId(0xcd)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+        
+        [DispId(0xce)]
+        string Copyright
+        {
+            [DispId(0xce)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+        [DispId(0xcf)]
+        string HomePage
+        {
+            [DispId(0xcf)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+        
+        [DispId(0xd0)]
+        int MajorVersion
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(0xd0)]
+            get;
+        }
+        
+        [DispId(0xd1)]
+        int MinorVersion
+        {
+            [DispId(0xd1)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+        
+        /// <summary>
+        /// 210 is 0xd2.
+        /// </summary>
+        [DispId(210)]
+        int RevisionVersion
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(210)]
+            get;
+        }
+        
+        [DispId(0xd3)]
+        int BuildVersion
+        {
+            [DispId(0xd3)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+
+        [DispId(0xd4)]
+        DateTime DateCreate
+        {
+            [DispId(0xd4)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+        
+        [DispId(0xd5)]
+        DateTime DateModify
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(0xd5)]
+            get;
+        }
+    }
+
+    /// <summary>
+    /// This interface repeats all IARObject members and then all IARModule members, in their
+    /// original order, because derived ComImport interfaces must redeclare the whole inherited
+    /// vtable.
+    /// </summary>
+    [Guid("0783C763-71F6-4790-9E9F-3DA421DAC121")]
+    [TypeLibType(4160)]
+    [ComImport()]
+    public interface IARSource : IARModule
+    {
+
+        // IARObject
+
+        [DispId(0xc9)]
+        new int ID
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(0xc9)]
+            get;
+        }
+
+        [DispId(0xca)]
+        new string Name
+        {
+            [return: MarshalAs(UnmanagedType.BStr)]
+            [DispId(0xca)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+
+        [DispId(0xcb)]
+        new string Title
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            [DispId(0xcb)]
+            get;
+        }
+
+        [DispId(0xcc)]
+        new string Description
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            [DispId(0xcc)]
+            get;
+        }
+
+        [DispId(0xcd)]
+        new string Author
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            [DispId(0xcd)]
+            get;
+        }
+
+        [DispId(0xce)]
+        new string Copyright
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            [DispId(0xce)]
+            get;
+        }
+
+        [DispId(0xcf)]
+        new string HomePage
+        {
+            [DispId(0xcf)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+        
+        [DispId(0xd0)]
+        new int MajorVersion
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(0xd0)]
+            get;
+        }
+
+        [DispId(0xd1)]
+        new int MinorVersion
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(0xd1)]
+            get;
+        }
+
+        [DispId(210)]
+        new int RevisionVersion
+        {
+            [DispId(210)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+        
+        [DispId(0xd3)]
+        new int BuildVersion
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(0xd3)]
+            get;
+        }
+        
+        [DispId(0xd4)]
+        new DateTime DateCreate
+        {
+            [DispId(0xd4)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+
+        [DispId(0xd5)]
+        new DateTime DateModify
+        {
+            [DispId(0xd5)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+
+        // IARModule
+
+        [DispId(0x12d)]
+        new bool Active
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(0x12d)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(0x12d)]
+            [param: In]
+            set;
+        }
+        
+        [DispId(0x12e)]
+        new bool Visible
+        {
+            [DispId(0x12e)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            [DispId(0x12e)]
+            set;
+        }
+        
+        [DispId(0x12f)]
+        new int ModuleType
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(0x12f)]
+            get;
+        }
+        /// <summary>
+        /// Frames is the only member this interface adds. It must stay after every inherited member
+        /// so that its vtable slot follows theirs.
+        /// </summary>
+        [DispId(0x191)]
+        IARFrameList Frames
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            [DispId(0x191)]
+            get;
+        }
+    }
+
+    /// <summary>
+    /// Client interfaces number their DispIds from 1, unlike the AR object interfaces, which start
+    /// at 0xc9.
+    /// </summary>
+    [ComImport()]
+    [TypeLibType(4160)]
+    [Guid("09573DBC-50AD-482E-ACE3-AC8265B0107E")]
+    public interface IClient
+    {
+        [DispId(1)]
+        int ClientType
+        {
+            [DispId(1)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+        
+        [DispId(2)]
+        int ID
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(2)]
+            get;
+        }
+
+        [DispId(3)]
+        string Name
+        {
+            [DispId(3)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+        [DispId(4)]
+        string Account
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(4)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+    }
+
+    [Guid("329542BB-5854-465C-A7A2-30616DF938FD")]
+    [TypeLibType(4160)]
+    [ComImport()]
+    public interface IClientList
+    {
+        [DispId(1)]
+        int Count
+        {
+            [DispId(1)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+        /// <summary>
+        /// The indexer is exposed to COM under the name "Items" with DispId 2.
+        /// </summary>
+        [IndexerName("Items")]
+        [DispId(2)]
+        IClient this[[In] int Index]
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            [DispId(2)]
+            get;
+        }
+    }
+
+    /// <summary>
+    /// TypeLibType 4176 is FDispatchable | FDual | FHidden. RegisterClient is declared again first
+    /// so that Commit and Rollback take the slots after it.
+    /// </summary>
+    [Guid("CB8C67C3-30E5-41FA-846D-78F93654B3B4")]
+    [TypeLibType(4176)]
+    [ComImport()]
+    public interface ICore_Config : ICore_Info
+    {
+        /// <summary>
+        /// The signature must match the one in ICore_Info exactly, or the slot would be redefined.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1)]
+        new void RegisterClient([In] int AClientID, [In][MarshalAs(UnmanagedType.BStr)] string AClientName);
+        /// <summary>
+        /// Commit and Rollback take no arguments and return nothing, so a failure reaches .NET only
+        /// as an exception raised from the returned HRESULT.
+        /// </summary>
+        [DispId(200)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void Commit();
+        
+        [DispId(0xc9)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void Rollback();
+    }
+
+    /// <summary>
+    /// This is the outgoing event interface. The parameter order and types of each method must
+    /// match what the server fires, because the arguments are delivered by position.
+    /// </summary>
+    [TypeLibType(4160)]
+    [Guid("D491C2D6-6A7B-4B7E-AE92-3A8B52171519")]
+    [ComImport()]
+    public interface ICore_Events : IEvents_Common
+    {
+
+        /// <summary>
+        /// The order is host, account, type, ID, name, which differs from the order of the
+        /// properties on IClient.
+        /// </summary>
+        [DispId(1)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        new void OnChangeClientsList([In][MarshalAs(UnmanagedType.BStr)] string ClientHost, [In][MarshalAs(UnmanagedType.BStr)] string ClientAccount, [In] int ClientType, [In] int ClientID, [In][MarshalAs(UnmanagedType.BStr)] string ClientName);
+        [DispId(2)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        new void OnChangeConfig();
+    }
+
+
+    /// <summary>
+    /// This delegate mirrors OnChangeClientsList argument by argument. It is kept out of COM
+    /// visibility because it is only used by .NET event subscribers.
+    /// </summary>
+    [ComVisible(false)]
+    public delegate void ICore_Events_OnChangeClientsListEventHandler([In][MarshalAs(UnmanagedType.BStr)] string ClientHost, [In][MarshalAs(UnmanagedType.BStr)] string ClientAccount, [In] int ClientType, [In] int ClientID, 
+        [In][MarshalAs(UnmanagedType.BStr)] string ClientName);
+
+  
+    /// <summary>
+    /// This delegate has no arguments, so subscribers must re-read the configuration themselves to
+    /// see what changed.
+    /// </summary>
+    [ComVisible(false)]
+    public delegate void ICore_Events_OnChangeConfigEventHandler();
+
+
+    /// <summary>
+    /// This base interface is shared by ICore_Config and ICore_Work. Each of them redeclares
+    /// RegisterClient so that their own members follow it in the vtable.
+    /// </summary>
+    [Guid("143BA1BB-9025-4602-981D-F8410D635847")]
+    [TypeLibType(4176)]
+    [ComImport()]
+    public interface ICore_Info : IService_Common
+    {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1)]
+        new void RegisterClient([In] int AClientID, [In][MarshalAs(UnmanagedType.BStr)] string AClientName);
+    }
+    
+
+    /// <summary>
+    /// ICore_Work shares the RegisterClient slot with ICore_Config but adds RegisterModule instead
+    /// of Commit and Rollback.
+    /// </summary>
+    [Guid("CBFE3A56-D412-421B-AAD7-FDEF2C0DF3EF")]
+    [ComImport()]
+    [TypeLibType(4176)]
+    public interface ICore_Work : ICore_Info
+    {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1)]
+        new void RegisterClient([In] int AClientID, [In][MarshalAs(UnmanagedType.BStr)] string AClientName);
+        /// <summary>
+        /// ModuleType is passed separately from the module object. The bool result is a
+        /// VARIANT_BOOL.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x12d)]
+        bool RegisterModule([MarshalAs(UnmanagedType.Interface)][In] IARModule Module, [In] int ModuleType);
+    }
+
+}

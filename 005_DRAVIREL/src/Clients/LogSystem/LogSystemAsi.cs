@@ -1,0 +1,55 @@
+using System;
+using CalraBex;
+
+namespace DRAVIREL.Clients.LogSystem
+{
+    public class LogSystemAsi
+    {
+        LogSystem_Service_Config logSystemConfig;
+        LogSystem_Service_Info logSystemInfo;
+        LogSystem_Service_Work logSystemWork;
+
+        IService_Config logSystemConfigI;
+        IService_Info logSystemInfoI;
+        IService_Work logSystemWorkI;
+
+        /// <summary>
+        /// Throws if Connect failed, because the interface field is then null; the result is true
+        /// whenever no exception occurs.
+        /// </summary>
+        public bool AddToLog(String Text)
+        {
+            logSystemWorkI.ToLog(0, 0, Text);
+            return true;
+        }
+
+        public void Connect()
+        {
+            try
+            {
+                logSystemConfig = new LogSystem_Service_Config();
+                logSystemInfo = new LogSystem_Service_Info();
+                logSystemWork = new LogSystem_Service_Work();
+
+                logSystemConfigI = (IService_Config) logSystemConfig;
+                logSystemInfoI = (IService_Info) logSystemInfo;
+                logSystemWorkI = (IService_Work) logSystemWork;
+
+                // Writing a header line also checks the connection; if it fails, the catch below
+                // clears all three interfaces so they are never left half set.
+                logSystemWorkI.ToLog(0, 0, "====== ASI.Pribor.WE2110 ======");
+            }
+            catch
+            {
+                logSystemConfigI = null;
+                logSystemInfoI = null;
+                logSystemWorkI = null;
+            }
+        }
+
+        public LogSystemAsi()
+        {
+            Connect();
+        }
+    }
+}
