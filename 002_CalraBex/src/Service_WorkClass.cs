@@ -21,5 +21,7 @@ namespace CalraBex
         /// </summary>
         [DispId(300), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void ToLog([In] int msgType, [In] int msgGroup, [MarshalAs(UnmanagedType.BStr), In] string msgText);
+        public virtual extern event IService_Events_OnChangeClientsListEventHandler OnChangeClientsList;
+        public virtual extern event IService_Events_OnChangeConfigEventHandler OnChangeConfig;
     }
 }

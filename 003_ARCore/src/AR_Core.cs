@@ -1,5 +1,6 @@
 namespace AR_Core
 {
+    using ZALDETIA_Globals_TLB;
     using System;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;

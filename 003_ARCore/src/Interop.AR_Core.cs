@@ -277,6 +277,8 @@ namespace AR_Core
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(1)]
         public virtual extern void RegisterClient([In] int AClientID, [In, MarshalAs(UnmanagedType.BStr)] string AClientName);
+        public virtual extern event ICore_Events_OnChangeClientsListEventHandler OnChangeClientsList;
+        public virtual extern event ICore_Events_OnChangeConfigEventHandler OnChangeConfig;
     }
     [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FHidden), ClassInterface(ClassInterfaceType.None), Guid("5DBCA232-DF88-4197-85C8-18ABFDD3E40B")]
     public class Core_ConfigClass : ICore_Config, Core_Config
