@@ -5,9 +5,9 @@ namespace DRAVIREL.Clients.LogSystem
 {
     public class LogSystemAsi
     {
-        LogSystem_Service_Config logSystemConfig;
-        LogSystem_Service_Info logSystemInfo;
-        LogSystem_Service_Work logSystemWork;
+        Service_Config logSystemConfig;
+        Service_Info logSystemInfo;
+        Service_Work logSystemWork;
 
         IService_Config logSystemConfigI;
         IService_Info logSystemInfoI;
@@ -27,9 +27,9 @@ namespace DRAVIREL.Clients.LogSystem
         {
             try
             {
-                logSystemConfig = new LogSystem_Service_Config();
-                logSystemInfo = new LogSystem_Service_Info();
-                logSystemWork = new LogSystem_Service_Work();
+                logSystemConfig = new Service_Config();
+                logSystemInfo = new Service_Info();
+                logSystemWork = new Service_Work();
 
                 logSystemConfigI = (IService_Config) logSystemConfig;
                 logSystemInfoI = (IService_Info) logSystemInfo;
