@@ -36,5 +36,29 @@ namespace DRAVIREL.Tests
                 File.Delete(logFile);
             }
         }
+
+        [Fact]
+        public void WithoutTheServiceConnectStillLeavesTheLogOnScreen()
+        {
+            string server = Environment.GetEnvironmentVariable("OLE32_SERVER");
+            Environment.SetEnvironmentVariable("OLE32_SERVER", null);
+            try
+            {
+                using (Manager.fmMain form = new Manager.fmMain())
+                {
+                    ManagerTests.Click(form, "miLogConnect");
+                    ManagerTests.Enter(form, "no service");
+                    ManagerTests.Click(form, "miLogConnect");
+                    string[] log = ManagerTests.Log(form);
+                    Assert.Equal(3, log.Length);
+                    Assert.EndsWith(" no service", log[1]);
+                    Assert.EndsWith(" Уже присоеденены к CalraBex", log[2]);
+                }
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("OLE32_SERVER", server);
+            }
+        }
     }
 }
