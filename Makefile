@@ -1,6 +1,6 @@
 # make: builds every part, the stand-ins in stubs/ and the tests.
 # make test: runs the tests under Mono and Xvfb. make run / make kb: starts the Manager / the KnowlegeBase window.
-NUGET = $(shell dotnet nuget locals global-packages -l | sed 's/^[^/]*//')
+NUGET = $(shell dotnet nuget locals global-packages -l | sed -n 's/^global-packages: //p')
 STUBS = MONO_PATH=$(CURDIR)/stubs/System.ServiceProcess/bin/Debug/net48 LD_LIBRARY_PATH=$(CURDIR)/stubs/ole32 \
 	OLE32_SERVER=$(CURDIR)/stubs/CalraBex/bin/Debug/net48/CalraBex.Service.dll
 
