@@ -38,7 +38,7 @@ namespace DRAVIREL.Tests
         }
 
         [Fact]
-        public void WithoutTheServiceConnectStillLeavesTheLogOnScreen()
+        public void WithoutTheServiceConnectLogsItsErrorAndTriesAgain()
         {
             string server = Environment.GetEnvironmentVariable("OLE32_SERVER");
             Environment.SetEnvironmentVariable("OLE32_SERVER", null);
@@ -50,9 +50,10 @@ namespace DRAVIREL.Tests
                     ManagerTests.Enter(form, "no service");
                     ManagerTests.Click(form, "miLogConnect");
                     string[] log = ManagerTests.Log(form);
-                    Assert.Equal(3, log.Length);
-                    Assert.EndsWith(" no service", log[1]);
-                    Assert.EndsWith(" Уже присоеденены к CalraBex", log[2]);
+                    Assert.Equal(5, log.Length);
+                    Assert.Contains(" Ошибка при присоединении к CalraBex: ", log[1]);
+                    Assert.EndsWith(" no service", log[2]);
+                    Assert.EndsWith(" Присоединение к системе логирования CalraBex", log[3]);
                 }
             }
             finally

@@ -95,12 +95,13 @@ namespace DRAVIREL.Manager
             AddToLog("Присоединение к системе логирования CalraBex");
             try
             {
-                // The constructor catches its own connection failures, so a non-null client does
-                // not mean the log service was reached.
+                // The constructor passes its connection failures on, so logSystem stays null and a
+                // later Connect tries again.
                 logSystem = new LogSystemAsi();
             }
-            catch
+            catch (Exception E)
             {
+                AddToLog("Ошибка при присоединении к CalraBex: " + E.Message);
             }
         }
 

@@ -36,7 +36,8 @@ namespace DRAVIREL.Clients.LogSystem
                 logSystemWorkI = (IService_Work) logSystemWork;
 
                 // Writing a header line also checks the connection; if it fails, the catch below
-                // clears all three interfaces so they are never left half set.
+                // clears all three interfaces so they are never left half set, and passes the
+                // exception on to the caller.
                 logSystemWorkI.ToLog(0, 0, "====== ASI.Pribor.WE2110 ======");
             }
             catch
@@ -44,6 +45,7 @@ namespace DRAVIREL.Clients.LogSystem
                 logSystemConfigI = null;
                 logSystemInfoI = null;
                 logSystemWorkI = null;
+                throw;
             }
         }
 
