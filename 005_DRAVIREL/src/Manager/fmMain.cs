@@ -200,8 +200,8 @@ namespace DRAVIREL.Manager
         private void miInfoKnowlegeBase_Click(object sender, EventArgs e)
         {
             // ShowDialog blocks this form until the knowledge base window closes.
-            KnowlegeBase.fmMain f = new DRAVIREL.KnowlegeBase.fmMain();
-            f.ShowDialog();
+            using (KnowlegeBase.fmMain f = new DRAVIREL.KnowlegeBase.fmMain())
+                f.ShowDialog();
         }
 
         private void miInfoCore_Click(object sender, EventArgs e)
