@@ -249,11 +249,29 @@ namespace AR_Core
         }
 
         /// <summary>
-        /// This only suppresses finalization. It does not unadvise sinks, so subscribers must
-        /// remove their handlers to disconnect.
+        /// Unadvises every sink still subscribed and releases the connection point, then
+        /// suppresses finalization.
         /// </summary>
         public void Dispose()
         {
+            Monitor.Enter(this);
+            try
+            {
+                if (this.m_ConnectionPoint != null)
+                {
+                    foreach (ICore_Events_SinkHelper pSinkHelper in this.m_aEventSinkHelpers)
+                    {
+                        this.m_ConnectionPoint.Unadvise(pSinkHelper.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
+            finally
+            {
+                Monitor.Exit(this);
+            }
             GC.SuppressFinalize(this);
         }
     }
