@@ -9,7 +9,7 @@ namespace CalraBex
     /// <summary>
     /// One day of the log; enumerating it yields that day's records through the COM enumerator.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x1040), Guid("11111111-0001-48C9-B46A-A3CFFB9C126E")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual), Guid("11111111-0001-48C9-B46A-A3CFFB9C126E")]
     public interface ILogDay : IEnumerable
     {
         /// <summary>
@@ -34,7 +34,7 @@ namespace CalraBex
         /// DispId -4 is the standard COM NewEnum member, marshalled to a .NET IEnumerator for
         /// foreach.
         /// </summary>
-        [DispId(-4), TypeLibFunc((short) 1), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef=typeof(EnumeratorToEnumVariantMarshaler))]
+        [DispId(-4), TypeLibFunc(TypeLibFuncFlags.FRestricted), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef=typeof(EnumeratorToEnumVariantMarshaler))]
         new IEnumerator GetEnumerator();
     }
 }

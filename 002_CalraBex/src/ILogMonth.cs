@@ -7,7 +7,7 @@ namespace CalraBex
     /// <summary>
     /// One month of the log, indexed to reach its days.
     /// </summary>
-    [TypeLibType((short) 0x1040), ComImport, Guid("11111111-0001-4339-8F99-BED8FA64AF6A")]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual), ComImport, Guid("11111111-0001-4339-8F99-BED8FA64AF6A")]
     public interface ILogMonth
     {
         [DispId(2)]
@@ -32,6 +32,6 @@ namespace CalraBex
         /// DispId 0 makes this the default member; the valid index range is set by the service.
         /// </summary>
         [DispId(0), IndexerName("Items")]
-        ILogDay this[[In] int Index] { [DispId(0), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x300)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        ILogDay this[[In] int Index] { [DispId(0), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FDefaultCollelem | TypeLibFuncFlags.FUiDefault)] [return: MarshalAs(UnmanagedType.Interface)] get; }
     }
 }

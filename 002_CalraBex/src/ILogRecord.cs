@@ -7,7 +7,7 @@ namespace CalraBex
     /// <summary>
     /// Read-only view of one stored log message.
     /// </summary>
-    [TypeLibType((short) 0x1040), ComImport, Guid("11111111-0001-4C91-8DAB-6211F676B46E")]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual), ComImport, Guid("11111111-0001-4C91-8DAB-6211F676B46E")]
     public interface ILogRecord
     {
         [DispId(1)]

@@ -7,7 +7,7 @@ namespace CalraBex
     /// <summary>
     /// One year of the log, indexed to reach its months.
     /// </summary>
-    [TypeLibType((short) 0x1040), ComImport, Guid("11111111-0001-4329-8CE9-7DB4FE6CF961")]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual), ComImport, Guid("11111111-0001-4329-8CE9-7DB4FE6CF961")]
     public interface ILogYear
     {
         [DispId(2)]
@@ -26,6 +26,6 @@ namespace CalraBex
         /// Default member, so the year can be indexed directly.
         /// </summary>
         [DispId(0), IndexerName("Items")]
-        ILogMonth this[[In] int Index] { [DispId(0), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x300)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        ILogMonth this[[In] int Index] { [DispId(0), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FDefaultCollelem | TypeLibFuncFlags.FUiDefault)] [return: MarshalAs(UnmanagedType.Interface)] get; }
     }
 }

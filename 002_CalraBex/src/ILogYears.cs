@@ -7,7 +7,7 @@ namespace CalraBex
     /// <summary>
     /// Top of the log hierarchy: years, then months, then days, then records.
     /// </summary>
-    [TypeLibType((short) 0x1040), Guid("11111111-0001-43B7-9A1C-BF263BF8A50A"), ComImport]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual), Guid("11111111-0001-43B7-9A1C-BF263BF8A50A"), ComImport]
     public interface ILogYears
     {
         [DispId(1)]
@@ -17,6 +17,6 @@ namespace CalraBex
         /// Default member; Count bounds the indices.
         /// </summary>
         [DispId(0), IndexerName("Items")]
-        ILogYear this[[In] int Index] { [DispId(0), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x300)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        ILogYear this[[In] int Index] { [DispId(0), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FDefaultCollelem | TypeLibFuncFlags.FUiDefault)] [return: MarshalAs(UnmanagedType.Interface)] get; }
     }
 }

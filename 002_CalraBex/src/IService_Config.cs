@@ -7,7 +7,7 @@ namespace CalraBex
     /// <summary>
     /// Configuration interface; setter changes are applied with Commit or discarded with Rollback.
     /// </summary>
-    [TypeLibType((short) 0x1040), ComImport, Guid("11111111-0001-9488-9488-0FA309D76363")]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual), ComImport, Guid("11111111-0001-9488-9488-0FA309D76363")]
     public interface IService_Config : IService_Info
     {
         /// <summary>

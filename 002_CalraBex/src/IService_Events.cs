@@ -8,7 +8,7 @@ namespace CalraBex
     /// <summary>
     /// Outgoing event interface the service calls on each connected sink.
     /// </summary>
-    [TypeLibType((short) 0x1040), ComImport, Guid("11111111-0001-4273-A4B3-710AC98BE405")]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual), ComImport, Guid("11111111-0001-4273-A4B3-710AC98BE405")]
     public interface IService_Events : IEvents_Common
     {
         /// <summary>

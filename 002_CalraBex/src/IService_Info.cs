@@ -8,7 +8,7 @@ namespace CalraBex
     /// <summary>
     /// Shared base exposing client registration to the config and work interfaces.
     /// </summary>
-    [TypeLibType((short) 0x1040), ComImport, Guid("11111111-0001-BFA0-BFA0-888B92AEB2DC")]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual), ComImport, Guid("11111111-0001-BFA0-BFA0-888B92AEB2DC")]
     public interface IService_Info : IService_Common
     {
         /// <summary>

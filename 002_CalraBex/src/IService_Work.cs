@@ -7,7 +7,7 @@ namespace CalraBex
     /// <summary>
     /// Working interface used to write messages to the log.
     /// </summary>
-    [TypeLibType((short) 0x1040), ComImport, Guid("11111111-0001-AB6E-AB6E-382C4DABAE92")]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual), ComImport, Guid("11111111-0001-AB6E-AB6E-382C4DABAE92")]
     public interface IService_Work : IService_Info
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(1)]

@@ -7,7 +7,7 @@ namespace CalraBex
     /// <summary>
     /// COM class for configuration; each extern member forwards to the service through its DispId.
     /// </summary>
-    [ComImport, Guid("11111111-0001-B12D-B12D-0DF48D673DA3"), TypeLibType((short) 2), ClassInterface(ClassInterfaceType.None)]
+    [ComImport, Guid("11111111-0001-B12D-B12D-0DF48D673DA3"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None)]
     public class Service_ConfigClass : IService_Config, Service_Config
     {
         /// <summary>

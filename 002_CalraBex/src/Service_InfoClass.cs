@@ -7,7 +7,7 @@ namespace CalraBex
     /// <summary>
     /// Minimal COM class offering only client registration.
     /// </summary>
-    [ComImport, Guid("11111111-0001-9946-9946-50492188458D"), TypeLibType((short) 2), ClassInterface(ClassInterfaceType.None)]
+    [ComImport, Guid("11111111-0001-9946-9946-50492188458D"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None)]
     public class Service_InfoClass : IService_Info, Service_Info
     {
         /// <summary>

@@ -8,7 +8,7 @@ namespace CalraBex
     /// ComSourceInterfaces links the class to IService_Events so .NET events can be subscribed
     /// through the connection point.
     /// </summary>
-    [ComImport, ComSourceInterfaces(typeof(IService_Events)), Guid("11111111-0001-9E8F-9E8F-0C621EF0B673"), TypeLibType((short) 2), ClassInterface(ClassInterfaceType.None)]
+    [ComImport, ComSourceInterfaces(typeof(IService_Events)), Guid("11111111-0001-9E8F-9E8F-0C621EF0B673"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None)]
     public class Service_WorkClass : IService_Work, Service_Work, IService_Events_Event
     {
         /// <summary>

@@ -6,14 +6,13 @@ namespace AR_Core
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// Dual interface (TypeLibType 4160 is FDispatchable | FDual), so calls may go through the
-    /// vtable or through IDispatch. The order of members below fixes the vtable slots, and each
-    /// DispId must match the server's type library. Reordering or renumbering breaks callers
-    /// without any compile error.
+    /// Dual interface, so calls may go through the vtable or through IDispatch. The order of members
+    /// below fixes the vtable slots, and each DispId must match the server's type library.
+    /// Reordering or renumbering breaks callers without any compile error.
     /// </summary>
     [ComImport()]
     [Guid("1F95A556-071A-4A89-A844-0798C63F2353")]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IARGroupList
     {
         /// <summary>
@@ -86,7 +85,7 @@ namespace AR_Core
     /// </summary>
     [Guid("18318E7E-91D0-48D5-A0FD-DE75C121A72E")]
     [ComImport()]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IARModule : IARObject
     {
         
@@ -255,7 +254,7 @@ namespace AR_Core
     /// NewItem.
     /// </summary>
     [Guid("D8402328-74C2-47E0-8618-7B71580FD6E0")]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     [ComImport()]
     public interface IARModuleList
     {
@@ -306,7 +305,7 @@ namespace AR_Core
     /// a change here must be repeated in IARModule and IARSource.
     /// </summary>
     [Guid("EBFABFCB-7CD5-4553-B84C-EA4CAF18A34E")]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     [ComImport()]
     public interface IARObject
     {
@@ -430,7 +429,7 @@ namespace AR_Core
     /// vtable.
     /// </summary>
     [Guid("0783C763-71F6-4790-9E9F-3DA421DAC121")]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     [ComImport()]
     public interface IARSource : IARModule
     {
@@ -599,7 +598,7 @@ namespace AR_Core
     /// at 0xc9.
     /// </summary>
     [ComImport()]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     [Guid("09573DBC-50AD-482E-ACE3-AC8265B0107E")]
     public interface IClient
     {
@@ -638,7 +637,7 @@ namespace AR_Core
     }
 
     [Guid("329542BB-5854-465C-A7A2-30616DF938FD")]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     [ComImport()]
     public interface IClientList
     {
@@ -664,11 +663,10 @@ namespace AR_Core
     }
 
     /// <summary>
-    /// TypeLibType 4176 is FDispatchable | FDual | FHidden. RegisterClient is declared again first
-    /// so that Commit and Rollback take the slots after it.
+    /// RegisterClient is declared again first so that Commit and Rollback take the slots after it.
     /// </summary>
     [Guid("CB8C67C3-30E5-41FA-846D-78F93654B3B4")]
-    [TypeLibType(4176)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FHidden)]
     [ComImport()]
     public interface ICore_Config : ICore_Info
     {
@@ -695,7 +693,7 @@ namespace AR_Core
     /// This is the outgoing event interface. The parameter order and types of each method must
     /// match what the server fires, because the arguments are delivered by position.
     /// </summary>
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     [Guid("D491C2D6-6A7B-4B7E-AE92-3A8B52171519")]
     [ComImport()]
     public interface ICore_Events : IEvents_Common
@@ -736,7 +734,7 @@ namespace AR_Core
     /// RegisterClient so that their own members follow it in the vtable.
     /// </summary>
     [Guid("143BA1BB-9025-4602-981D-F8410D635847")]
-    [TypeLibType(4176)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FHidden)]
     [ComImport()]
     public interface ICore_Info : IService_Common
     {
@@ -752,7 +750,7 @@ namespace AR_Core
     /// </summary>
     [Guid("CBFE3A56-D412-421B-AAD7-FDEF2C0DF3EF")]
     [ComImport()]
-    [TypeLibType(4176)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FHidden)]
     public interface ICore_Work : ICore_Info
     {
         [MethodImpl(MethodImplOptions.InternalCall)]

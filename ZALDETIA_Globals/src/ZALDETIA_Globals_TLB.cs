@@ -7,7 +7,7 @@ namespace ZALDETIA_Globals_TLB
     /// <summary>
     /// Common base of the services' info interfaces: client registration.
     /// </summary>
-    [TypeLibType((short) 0x1040), ComImport, Guid("A79105AF-E563-4503-ABE4-21FFA9A16407")]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual), ComImport, Guid("A79105AF-E563-4503-ABE4-21FFA9A16407")]
     public interface IService_Common
     {
         [DispId(1), MethodImpl(MethodImplOptions.InternalCall)]
@@ -17,7 +17,7 @@ namespace ZALDETIA_Globals_TLB
     /// <summary>
     /// Common base of the services' outgoing event interfaces.
     /// </summary>
-    [TypeLibType((short) 0x1040), ComImport, Guid("B38870AE-DF31-43C3-877F-30A86480A63D")]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual), ComImport, Guid("B38870AE-DF31-43C3-877F-30A86480A63D")]
     public interface IEvents_Common
     {
         [DispId(1), MethodImpl(MethodImplOptions.InternalCall)]
