@@ -20,18 +20,18 @@ namespace CalraBex
         /// </summary>
         [DispId(200), MethodImpl(MethodImplOptions.InternalCall)]
         void Commit();
-        [DispId(0xc9), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(201), MethodImpl(MethodImplOptions.InternalCall)]
         void Rollback();
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0xca)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(202)]
         void SetSystemName([MarshalAs(UnmanagedType.BStr), In] string Value);
-        [DispId(0xcb), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(203), MethodImpl(MethodImplOptions.InternalCall)]
         void SetOrgOwnerName([MarshalAs(UnmanagedType.BStr), In] string Value);
-        [DispId(0xcc), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(204), MethodImpl(MethodImplOptions.InternalCall)]
         void SetObjectOwnerName([MarshalAs(UnmanagedType.BStr), In] string Value);
         /// <summary>
         /// Takes an integer identifier, unlike the string setters above.
         /// </summary>
-        [DispId(0xcd), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(205), MethodImpl(MethodImplOptions.InternalCall)]
         void SetObjectGlobalID([In] int Value);
     }
 }

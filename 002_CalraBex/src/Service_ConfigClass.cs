@@ -20,15 +20,15 @@ namespace CalraBex
         /// </summary>
         [DispId(200), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void Commit();
-        [DispId(0xc9), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(201), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void Rollback();
-        [DispId(0xca), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(202), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void SetSystemName([MarshalAs(UnmanagedType.BStr), In] string Value);
-        [DispId(0xcb), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(203), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void SetOrgOwnerName([MarshalAs(UnmanagedType.BStr), In] string Value);
-        [DispId(0xcc), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(204), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void SetObjectOwnerName([MarshalAs(UnmanagedType.BStr), In] string Value);
-        [DispId(0xcd), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(205), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void SetObjectGlobalID([In] int Value);
     }
 }

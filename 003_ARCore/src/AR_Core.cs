@@ -15,10 +15,6 @@ namespace AR_Core
     [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IARGroupList
     {
-        /// <summary>
-        /// DispId 201 is the same value as 0xc9 used for Count in the other list interfaces, just
-        /// written in decimal.
-        /// </summary>
         [DispId(201)]
         int Count
         {
@@ -29,15 +25,15 @@ namespace AR_Core
         
         /// <summary>
         /// IndexerName makes the C# indexer appear as the property "ItemByIndex", which is the name
-        /// the COM side exposes under DispId 0xca.
+        /// the COM side exposes under DispId 202.
         /// </summary>
         [IndexerName("ItemByIndex")]
-        [DispId(0xca)]
+        [DispId(202)]
         IARGroup this[[In] int Index]
         {
             [MethodImpl(MethodImplOptions.InternalCall)]
             [return: MarshalAs(UnmanagedType.Interface)]
-            [DispId(0xca)]
+            [DispId(202)]
             get;
         }
         
@@ -48,29 +44,29 @@ namespace AR_Core
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        [DispId(0xcb)]
+        [DispId(203)]
         [SpecialName]
         IARGroup get_ItemByID([In] int ID);
         /// <summary>
         /// The bool return is marshalled as a VARIANT_BOOL, the default for COM interface methods.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(0xcc)]
+        [DispId(204)]
         bool AddItem([In][MarshalAs(UnmanagedType.Interface)] IARGroup Group);
         /// <summary>
         /// The name RemoteItem is kept as the server's type library spells it, because dispatch
         /// calls bind by name.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(0xcd)]
+        [DispId(205)]
         bool RemoteItem([In][MarshalAs(UnmanagedType.Interface)] IARGroup Group);
-        [DispId(0xce)]
+        [DispId(206)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         bool RemoteItemByIndex([In] int Index);
-        [DispId(0xcf)]
+        [DispId(207)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         bool RemoteItemByID([In] int ID);
-        [DispId(0xd0)]
+        [DispId(208)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         IARGroup NewItem([In][MarshalAs(UnmanagedType.BStr)] string Name, [In][MarshalAs(UnmanagedType.BStr)] string Title, [In][MarshalAs(UnmanagedType.BStr)] string Description, 
@@ -99,79 +95,76 @@ namespace AR_Core
             get;
         }
         
-        [DispId(0xca)]
+        [DispId(202)]
         new string Name
         {
             [MethodImpl(MethodImplOptions.InternalCall)]
             [return: MarshalAs(UnmanagedType.BStr)]
-            [DispId(0xca)]
+            [DispId(202)]
             get;
         }
         
-        [DispId(0xcb)]
+        [DispId(203)]
         new string Title
         {
             [MethodImpl(MethodImplOptions.InternalCall)]
             [return: MarshalAs(UnmanagedType.BStr)]
-            [DispId(0xcb)]
+            [DispId(203)]
             get;
         }
         
-        [DispId(0xcc)]
+        [DispId(204)]
         new string Description
         {
             [MethodImpl(MethodImplOptions.InternalCall)]
             [return: MarshalAs(UnmanagedType.BStr)]
-            [DispId(0xcc)]
+            [DispId(204)]
             get;
         }
         
-        [DispId(0xcd)]
+        [DispId(205)]
         new string Author
         {
             [MethodImpl(MethodImplOptions.InternalCall)]
-            [DispId(0xcd)]
+            [DispId(205)]
             [return: MarshalAs(UnmanagedType.BStr)]
             get;
         }
         
-        [DispId(0xce)]
+        [DispId(206)]
         new string Copyright
         {
             [MethodImpl(MethodImplOptions.InternalCall)]
             [return: MarshalAs(UnmanagedType.BStr)]
-            [DispId(0xce)]
+            [DispId(206)]
             get;
         }
         
-        [DispId(0xcf)]
+        [DispId(207)]
         new string HomePage
         {
             [return: MarshalAs(UnmanagedType.BStr)]
             [MethodImpl(MethodImplOptions.InternalCall)]
-            [DispId(0xcf)]
+            [DispId(207)]
             get;
         }
         
-        [DispId(0xd0)]
+        [DispId(208)]
         new int MajorVersion
         {
             [MethodImpl(MethodImplOptions.InternalCall)]
-            [DispId(0xd0)]
+            [DispId(208)]
             get;
         }
         
-        [DispId(0xd1)]
+        [DispId(209)]
         new int MinorVersion
         {
-            [DispId(0xd1)]
+            [DispId(209)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             get;
         }
         
-        /// <summary>
-        /// 210 is 0xd2, which continues the sequence 0xd0, 0xd1, 0xd3.
-        /// </summary>
         [DispId(210)]
         new int RevisionVersion
         {
@@ -180,10 +173,10 @@ namespace AR_Core
             get;
         }
         
-        [DispId(0xd3)]
+        [DispId(211)]
         new int BuildVersion
         {
-            [DispId(0xd3)]
+            [DispId(211)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             get;
         }
@@ -191,48 +184,48 @@ namespace AR_Core
         /// <summary>
         /// A DateTime return is marshalled from a COM DATE value.
         /// </summary>
-        [DispId(0xd4)]
+        [DispId(212)]
         new DateTime DateCreate
         {
-            [DispId(0xd4)]
+            [DispId(212)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             get;
         }
         
-        [DispId(0xd5)]
+        [DispId(213)]
         new DateTime DateModify
         {
-            [DispId(0xd5)]
+            [DispId(213)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             get;
         }
         
         /// <summary>
-        /// The module's own members start at DispId 0x12d, which leaves room below for the
-        /// inherited IARObject range 0xc9 to 0xd5.
+        /// The module's own members start at DispId 301, which leaves room below for the
+        /// inherited IARObject range 201 to 213.
         /// </summary>
-        [DispId(0x12d)]
+        [DispId(301)]
         bool Active
         {
-            [DispId(0x12d)]
+            [DispId(301)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             get;
             // [param: In] marks the new value as passed only toward the server.
             [MethodImpl(MethodImplOptions.InternalCall)]
-            [DispId(0x12d)]
+            [DispId(301)]
             [param: In]
             set;
         }
 
-        [DispId(0x12e)]
+        [DispId(302)]
         bool Visible
         {
-            [DispId(0x12e)]
+            [DispId(302)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             get;
             [MethodImpl(MethodImplOptions.InternalCall)]
             [param: In]
-            [DispId(0x12e)]
+            [DispId(302)]
             set;
         }
         
@@ -240,10 +233,10 @@ namespace AR_Core
         /// This is read-only here. The type is supplied when a module is registered through
         /// ICore_Work.RegisterModule.
         /// </summary>
-        [DispId(0x12f)]
+        [DispId(303)]
         int ModuleType
         {
-            [DispId(0x12f)]
+            [DispId(303)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             get;
         }
@@ -258,20 +251,20 @@ namespace AR_Core
     [ComImport()]
     public interface IARModuleList
     {
-        [DispId(0xc9)]
+        [DispId(201)]
         int Count
         {
-            [DispId(0xc9)]
+            [DispId(201)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             get;
         }
 
         [IndexerName("ItemByIndex")]
-        [DispId(0xca)]
+        [DispId(202)]
         IARModule this[[In] int Index]
         {
             [MethodImpl(MethodImplOptions.InternalCall)]
-            [DispId(0xca)]
+            [DispId(202)]
             [return: MarshalAs(UnmanagedType.Interface)]
             get;
         }
@@ -281,22 +274,22 @@ namespace AR_Core
         /// IARGroupList.
         /// </summary>
         [return: MarshalAs(UnmanagedType.Interface)]
-        [DispId(0xcb)]
+        [DispId(203)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [SpecialName]
         IARModule get_ItemByID([In] int ID);
-        [DispId(0xcc)]
+        [DispId(204)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         bool AddItem([MarshalAs(UnmanagedType.Interface)][In] IARModule Module);
-        [DispId(0xcd)]
+        [DispId(205)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         bool RemoteItem([MarshalAs(UnmanagedType.Interface)][In] IARModule Module);
         
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(0xce)]
+        [DispId(206)]
         bool RemoteItemByIndex([In] int Index);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(0xcf)]
+        [DispId(207)]
         bool RemoteItemByID([In] int ID);
     }
 
@@ -310,86 +303,83 @@ namespace AR_Core
     public interface IARObject
     {
 
-        [DispId(0xc9)]
+        [DispId(201)]
         int ID
         {
-            [DispId(0xc9)]
+            [DispId(201)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             get;
         }
         
-        [DispId(0xca)]
+        [DispId(202)]
         string Name
         {
             [return: MarshalAs(UnmanagedType.BStr)]
             [MethodImpl(MethodImplOptions.InternalCall)]
-            [DispId(0xca)]
+            [DispId(202)]
             get;
         }
         
-        [DispId(0xcb)]
+        [DispId(203)]
         string Title
         {
             [MethodImpl(MethodImplOptions.InternalCall)]
-            [DispId(0xcb)]
+            [DispId(203)]
             [return: MarshalAs(UnmanagedType.BStr)]
             get;
         }
 
-        [DispId(0xcc)]
+        [DispId(204)]
         string Description
         {
-            [DispId(0xcc)]
+            [DispId(204)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             [return: MarshalAs(UnmanagedType.BStr)]
             get;
         }
         
-        [DispId(0xcd)]
+        [DispId(205)]
         string Author
         {
-            [DispId(0xcd)]
+            [DispId(205)]
             [return: MarshalAs(UnmanagedType.BStr)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             get;
         }
         
-        [DispId(0xce)]
+        [DispId(206)]
         string Copyright
         {
-            [DispId(0xce)]
+            [DispId(206)]
             [return: MarshalAs(UnmanagedType.BStr)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             get;
         }
-        [DispId(0xcf)]
+        [DispId(207)]
         string HomePage
         {
-            [DispId(0xcf)]
+            [DispId(207)]
             [return: MarshalAs(UnmanagedType.BStr)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             get;
         }
         
-        [DispId(0xd0)]
+        [DispId(208)]
         int MajorVersion
         {
             [MethodImpl(MethodImplOptions.InternalCall)]
-            [DispId(0xd0)]
+            [DispId(208)]
             get;
         }
         
-        [DispId(0xd1)]
+        [DispId(209)]
         int MinorVersion
         {
-            [DispId(0xd1)]
+            [DispId(209)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             get;
         }
         
-        /// <summary>
-        /// 210 is 0xd2.
-        /// </summary>
         [DispId(210)]
         int RevisionVersion
         {
@@ -398,27 +388,27 @@ namespace AR_Core
             get;
         }
         
-        [DispId(0xd3)]
+        [DispId(211)]
         int BuildVersion
         {
-            [DispId(0xd3)]
+            [DispId(211)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             get;
         }
 
-        [DispId(0xd4)]
+        [DispId(212)]
         DateTime DateCreate
         {
-            [DispId(0xd4)]
+            [DispId(212)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             get;
         }
         
-        [DispId(0xd5)]
+        [DispId(213)]
         DateTime DateModify
         {
             [MethodImpl(MethodImplOptions.InternalCall)]
-            [DispId(0xd5)]
+            [DispId(213)]
             get;
         }
     }
@@ -436,81 +426,81 @@ namespace AR_Core
 
         // IARObject
 
-        [DispId(0xc9)]
+        [DispId(201)]
         new int ID
         {
             [MethodImpl(MethodImplOptions.InternalCall)]
-            [DispId(0xc9)]
+            [DispId(201)]
             get;
         }
 
-        [DispId(0xca)]
+        [DispId(202)]
         new string Name
         {
             [return: MarshalAs(UnmanagedType.BStr)]
-            [DispId(0xca)]
+            [DispId(202)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             get;
         }
 
-        [DispId(0xcb)]
+        [DispId(203)]
         new string Title
         {
             [MethodImpl(MethodImplOptions.InternalCall)]
             [return: MarshalAs(UnmanagedType.BStr)]
-            [DispId(0xcb)]
+            [DispId(203)]
             get;
         }
 
-        [DispId(0xcc)]
+        [DispId(204)]
         new string Description
         {
             [MethodImpl(MethodImplOptions.InternalCall)]
             [return: MarshalAs(UnmanagedType.BStr)]
-            [DispId(0xcc)]
+            [DispId(204)]
             get;
         }
 
-        [DispId(0xcd)]
+        [DispId(205)]
         new string Author
         {
             [MethodImpl(MethodImplOptions.InternalCall)]
             [return: MarshalAs(UnmanagedType.BStr)]
-            [DispId(0xcd)]
+            [DispId(205)]
             get;
         }
 
-        [DispId(0xce)]
+        [DispId(206)]
         new string Copyright
         {
             [MethodImpl(MethodImplOptions.InternalCall)]
             [return: MarshalAs(UnmanagedType.BStr)]
-            [DispId(0xce)]
+            [DispId(206)]
             get;
         }
 
-        [DispId(0xcf)]
+        [DispId(207)]
         new string HomePage
         {
-            [DispId(0xcf)]
+            [DispId(207)]
             [return: MarshalAs(UnmanagedType.BStr)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             get;
         }
         
-        [DispId(0xd0)]
+        [DispId(208)]
         new int MajorVersion
         {
             [MethodImpl(MethodImplOptions.InternalCall)]
-            [DispId(0xd0)]
+            [DispId(208)]
             get;
         }
 
-        [DispId(0xd1)]
+        [DispId(209)]
         new int MinorVersion
         {
             [MethodImpl(MethodImplOptions.InternalCall)]
-            [DispId(0xd1)]
+            [DispId(209)]
             get;
         }
 
@@ -522,80 +512,80 @@ namespace AR_Core
             get;
         }
         
-        [DispId(0xd3)]
+        [DispId(211)]
         new int BuildVersion
         {
             [MethodImpl(MethodImplOptions.InternalCall)]
-            [DispId(0xd3)]
+            [DispId(211)]
             get;
         }
         
-        [DispId(0xd4)]
+        [DispId(212)]
         new DateTime DateCreate
         {
-            [DispId(0xd4)]
+            [DispId(212)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             get;
         }
 
-        [DispId(0xd5)]
+        [DispId(213)]
         new DateTime DateModify
         {
-            [DispId(0xd5)]
+            [DispId(213)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             get;
         }
 
         // IARModule
 
-        [DispId(0x12d)]
+        [DispId(301)]
         new bool Active
         {
             [MethodImpl(MethodImplOptions.InternalCall)]
-            [DispId(0x12d)]
+            [DispId(301)]
             get;
             [MethodImpl(MethodImplOptions.InternalCall)]
-            [DispId(0x12d)]
+            [DispId(301)]
             [param: In]
             set;
         }
         
-        [DispId(0x12e)]
+        [DispId(302)]
         new bool Visible
         {
-            [DispId(0x12e)]
+            [DispId(302)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             get;
             [MethodImpl(MethodImplOptions.InternalCall)]
             [param: In]
-            [DispId(0x12e)]
+            [DispId(302)]
             set;
         }
         
-        [DispId(0x12f)]
+        [DispId(303)]
         new int ModuleType
         {
             [MethodImpl(MethodImplOptions.InternalCall)]
-            [DispId(0x12f)]
+            [DispId(303)]
             get;
         }
         /// <summary>
         /// Frames is the only member this interface adds. It must stay after every inherited member
         /// so that its vtable slot follows theirs.
         /// </summary>
-        [DispId(0x191)]
+        [DispId(401)]
         IARFrameList Frames
         {
             [MethodImpl(MethodImplOptions.InternalCall)]
             [return: MarshalAs(UnmanagedType.Interface)]
-            [DispId(0x191)]
+            [DispId(401)]
             get;
         }
     }
 
     /// <summary>
     /// Client interfaces number their DispIds from 1, unlike the AR object interfaces, which start
-    /// at 0xc9.
+    /// at 201.
     /// </summary>
     [ComImport()]
     [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
@@ -684,7 +674,7 @@ namespace AR_Core
         [MethodImpl(MethodImplOptions.InternalCall)]
         void Commit();
         
-        [DispId(0xc9)]
+        [DispId(201)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void Rollback();
     }
@@ -761,7 +751,7 @@ namespace AR_Core
         /// VARIANT_BOOL.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(0x12d)]
+        [DispId(301)]
         bool RegisterModule([MarshalAs(UnmanagedType.Interface)][In] IARModule Module, [In] int ModuleType);
     }
 

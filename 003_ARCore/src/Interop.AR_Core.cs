@@ -287,7 +287,7 @@ namespace AR_Core
         /// The module is passed as a COM interface pointer. The meaning of the returned bool and
         /// the range of ModuleType are set by the core service.
         /// </summary>
-        [DispId(0x12d), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(301), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern bool RegisterModule([In, MarshalAs(UnmanagedType.Interface)] IARModule Module, [In] int ModuleType);
         /// <summary>
         /// DispId 1 is shared by RegisterClient on the work, config and info classes. The name is
