@@ -31,18 +31,12 @@ namespace AR_Logic
         private void Init()
         {
             global::System.Runtime.InteropServices.ComTypes.IConnectionPoint pCP = null;
-            global::System.Guid g = new global::System.Guid(new byte[]
-            {
-                0x35, 0xF7, 0xE0, 0x2B, 0x2C,
-                0x84, 0x2E, 0x48, 0xBD, 0xF8,
-                0xB5, 0x99, 0x71, 0x98, 0xFA,
-                0xAD,
-            });
+            global::System.Guid g = typeof(global::AR_Logic.ILogicEvents).GUID;
             // The container looks up the connection point for the event interface whose IID is g.
             // If the object does not source that interface, the call fails and interop raises a
             // COMException.
             m_ConnectionPointContainer.FindConnectionPoint(ref g, out pCP);
-            m_ConnectionPoint = (global::System.Runtime.InteropServices.ComTypes.IConnectionPoint)pCP;
+            m_ConnectionPoint = pCP;
             // The sink list is created only after the lookup succeeds. A failed lookup leaves both
             // the list and m_ConnectionPoint null.
             m_aEventSinkHelpers = new global::System.Collections.ArrayList();

@@ -138,12 +138,9 @@ namespace CalraBex
         private void Init()
         {
             IConnectionPoint cp = null;
-            // These bytes are the IID passed to FindConnectionPoint and must match the event
-            // interface's GUID.
-            byte[] destinationArray = new byte[] { 0x11, 0x11, 0x11, 0x11, 1, 0, 0x73, 0x42, 0xa4, 0xb3, 0x71, 10, 0xc9, 0x8b, 0xe4, 5 };
-            Guid riid = new Guid(destinationArray);
+            Guid riid = typeof(IService_Events).GUID;
             this.m_ConnectionPointContainer.FindConnectionPoint(ref riid, out cp);
-            this.m_ConnectionPoint = (IConnectionPoint) cp;
+            this.m_ConnectionPoint = cp;
             this.m_aEventSinkHelpers = new ArrayList();
         }
 

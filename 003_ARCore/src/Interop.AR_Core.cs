@@ -82,7 +82,7 @@ namespace AR_Core
         private void Init()
         {
             IConnectionPoint poPoint = null;
-            Guid tmpRefiid = new Guid(new byte[] { 0xd6, 0xc2, 0x91, 0xd4, 0x7b, 0x6a, 0x7e, 0x4b, 0xae, 0x92, 0x3a, 0x8b, 0x52, 0x17, 0x15, 0x19 });
+            Guid tmpRefiid = typeof(ICore_Events).GUID;
             m_ConnectionPointContainer.FindConnectionPoint(ref tmpRefiid, out poPoint);
             m_ConnectionPoint = poPoint;
             m_aEventSinkHelpers = new ArrayList();
