@@ -27,13 +27,13 @@ namespace CalraBex
         /// Argument order follows IService_Events.OnChangeClientsList: host, account, type, ID,
         /// name.
         /// </summary>
-        public void OnChangeClientsList(string a, string b, int c, int d, string e)
+        public void OnChangeClientsList(string ClientHost, string ClientAccount, int ClientType, int ClientID, string ClientName)
         {
             // A helper created for the config event has no clients-list delegate, so the call is
             // ignored.
             if (this.m_OnChangeClientsListDelegate != null)
             {
-                this.m_OnChangeClientsListDelegate(a, b, c, d, e);
+                this.m_OnChangeClientsListDelegate(ClientHost, ClientAccount, ClientType, ClientID, ClientName);
             }
         }
 

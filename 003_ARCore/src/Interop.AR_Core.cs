@@ -31,11 +31,11 @@ namespace AR_Core
         /// Called by the COM source when the client list changes. If no delegate is attached, the
         /// call does nothing rather than failing.
         /// </summary>
-        public void OnChangeClientsList(string a, string b, int c, int d, string e)
+        public void OnChangeClientsList(string ClientHost, string ClientAccount, int ClientType, int ClientID, string ClientName)
         {
             if (m_OnChangeClientsListDelegate != null)
             {
-                this.m_OnChangeClientsListDelegate(a, b, c, d, e);
+                this.m_OnChangeClientsListDelegate(ClientHost, ClientAccount, ClientType, ClientID, ClientName);
                 return;
             }
         }
