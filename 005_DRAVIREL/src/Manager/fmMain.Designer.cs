@@ -131,7 +131,7 @@ namespace DRAVIREL.Manager
             this.tbCommand.Name = "tbCommand";
             this.tbCommand.Size = new System.Drawing.Size(466, 20);
             this.tbCommand.TabIndex = 0;
-            this.tbCommand.KeyDown += new System.Windows.Forms.KeyEventHandler(this.textBox1_KeyDown);
+            this.tbCommand.KeyDown += new System.Windows.Forms.KeyEventHandler(this.tbCommand_KeyDown);
             // 
             // scLogSystem
             // 
@@ -347,7 +347,7 @@ namespace DRAVIREL.Manager
             this.miInfoLogSystem.Name = "miInfoLogSystem";
             this.miInfoLogSystem.Size = new System.Drawing.Size(189, 22);
             this.miInfoLogSystem.Text = "Info LogSystem...";
-            this.miInfoLogSystem.Click += new System.EventHandler(this.infoLogSystemToolStripMenuItem_Click);
+            this.miInfoLogSystem.Click += new System.EventHandler(this.miInfoLogSystem_Click);
             // 
             // miInfoCore
             // 

@@ -55,7 +55,7 @@ namespace DRAVIREL.Manager
             else return AddToLog(Text);
         }
 
-        private void textBox1_KeyDown(object sender, KeyEventArgs e)
+        private void tbCommand_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Return)
             {
@@ -66,7 +66,7 @@ namespace DRAVIREL.Manager
             }
         }
 
-        private void infoLogSystemToolStripMenuItem_Click(object sender, EventArgs e)
+        private void miInfoLogSystem_Click(object sender, EventArgs e)
         {
             // Each property is read from the ServiceController for "CalraBex"; reading these
             // when the service is not installed throws, and nothing here catches it.
