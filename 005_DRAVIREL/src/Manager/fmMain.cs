@@ -178,8 +178,7 @@ namespace DRAVIREL.Manager
                 AddToLog("Информация об AR.Core");
                 AddToLog("-");
                 AddToLog("=== Info ===");
-                AR.Core.Core CoreInfo = AR.Core.Core.GetThis();
-                TARInfo Info = CoreInfo.Info;
+                TARInfo Info = core.Info;
                 AddToLog("Author: " + Info.Author);
                 AddToLog("Copyright: " + Info.Copyright);
                 AddToLog("Description: " + Info.Description);

@@ -31,9 +31,9 @@ namespace DRAVIREL.Clients.LogSystem
                 logSystemInfo = new Service_Info();
                 logSystemWork = new Service_Work();
 
-                logSystemConfigI = (IService_Config) logSystemConfig;
-                logSystemInfoI = (IService_Info) logSystemInfo;
-                logSystemWorkI = (IService_Work) logSystemWork;
+                logSystemConfigI = logSystemConfig;
+                logSystemInfoI = logSystemInfo;
+                logSystemWorkI = logSystemWork;
 
                 // Writing a header line also checks the connection; if it fails, the catch below
                 // clears all three interfaces so they are never left half set, and passes the
